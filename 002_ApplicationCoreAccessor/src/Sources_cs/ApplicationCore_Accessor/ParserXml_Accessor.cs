@@ -17,6 +17,11 @@ namespace ApplicationCore
         {
         }
         
+        public ParserXml_Accessor() : 
+                base(new PrivateObject(m_privateType.ReferencedType))
+        {
+        }
+        
         public static PrivateType ShadowedType
         {
             get

@@ -17,6 +17,11 @@ namespace ApplicationCore
         {
         }
         
+        public TacheManageur_Accessor() : 
+                base(new PrivateObject(m_privateType.ReferencedType))
+        {
+        }
+        
         public static PrivateType ShadowedType
         {
             get
