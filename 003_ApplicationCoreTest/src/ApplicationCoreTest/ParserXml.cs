@@ -65,10 +65,11 @@ namespace ApplicationCoreTest
         public void ParseXmlToTasksTest()
         {
             ParserXml_Accessor target = new ParserXml_Accessor();
-            XDocument taches = null;
-            List<Tache_Accessor> expected = null;
-            Assert.Inconclusive("Vérifiez l'exactitude de cette méthode de test.");
-            List<Tache_Accessor> actual;
+            XDocument taches = XDocument.Parse("<Projet><Taches><Tache id=\"1\" nom=\"Lire\"/><Tache id=\"2\" nom=\"Ecrire\"/></Taches></Projet>");
+            List<Tache> actual;
+            actual = target.ParseXmlToTasks(taches);
+            CollectionAssert.AreEqual(new[] { 1, 2 }, actual.ConvertAll(t => t.Id));
+            CollectionAssert.AreEqual(new[] { "Lire", "Ecrire" }, actual.ConvertAll(t => t.Nom));
         }
 
         /// <summary>
@@ -78,10 +79,11 @@ namespace ApplicationCoreTest
         [DeploymentItem("ApplicationCore.dll")]
         public void TransformElementToTaskTest()
         {
-            XElement element = null;
-            Tache_Accessor expected = null;
-            Assert.Inconclusive("Vérifiez l'exactitude de cette méthode de test.");
-            Tache_Accessor actual;
+            XElement element = XElement.Parse("<Tache id=\"7\" nom=\"Lire\"/>");
+            Tache actual;
+            actual = ParserXml_Accessor.TransformElementToTask(element);
+            Assert.AreEqual(7, actual.Id);
+            Assert.AreEqual("Lire", actual.Nom);
         }
 
         /// <summary>
@@ -91,10 +93,11 @@ namespace ApplicationCoreTest
         [DeploymentItem("ApplicationCore.dll")]
         public void TransformXmlToTaskListTest()
         {
-            IEnumerable<XElement> liste = null;
-            List<Tache_Accessor> expected = null;
-            Assert.Inconclusive("Vérifiez l'exactitude de cette méthode de test.");
-            List<Tache_Accessor> actual;
+            IEnumerable<XElement> liste = XElement.Parse("<Taches><Tache id=\"3\" nom=\"Lire\"/><Tache id=\"4\" nom=\"Ecrire\"/></Taches>").Elements();
+            List<Tache> actual;
+            actual = ParserXml_Accessor.TransformXmlToTaskList(liste);
+            CollectionAssert.AreEqual(new[] { 3, 4 }, actual.ConvertAll(t => t.Id));
+            CollectionAssert.AreEqual(new[] { "Lire", "Ecrire" }, actual.ConvertAll(t => t.Nom));
         }
     }
 }
