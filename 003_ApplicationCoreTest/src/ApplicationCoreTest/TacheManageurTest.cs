@@ -3,6 +3,9 @@ using ApplicationCore;
 using Spring.Context;
 using Spring.Context.Support;
 using System.Collections.ObjectModel;
+using System;
+using System.Collections.Generic;
+using System.IO;
 
 namespace ApplicationCoreTest
 {
@@ -72,11 +75,47 @@ namespace ApplicationCoreTest
         [DeploymentItem("ApplicationCore.dll")]
         public void RecupererTacheDepuisFichierXmlTest()
         {
-            TacheManageur_Accessor target = new TacheManageur_Accessor();
-            string pathToFile = string.Empty;
-            Collection<Tache_Accessor> expected = null;
-            Assert.Inconclusive("Vérifiez l'exactitude de cette méthode de test.");
-            Collection<Tache_Accessor> actual;
+            TacheManageur target = (TacheManageur)ctx.GetObject("TacheManageur");
+            string pathToFile = Path.GetTempFileName();
+            File.WriteAllText(pathToFile, "<Taches><Tache id=\"1\" nom=\"Lire\"/><Tache id=\"2\" nom=\"Ecrire\"/></Taches>");
+            List<Tache> actual;
+            actual = target.RecupererTacheDepuisFichierXml(pathToFile);
+            File.Delete(pathToFile);
+            CollectionAssert.AreEqual(new[] { 1, 2 }, actual.ConvertAll(t => t.Id));
+            CollectionAssert.AreEqual(new[] { "Lire", "Ecrire" }, actual.ConvertAll(t => t.Nom));
+        }
+
+        /// <summary>
+        ///A test for RecupererTacheEnCours
+        ///</summary>
+        [TestMethod()]
+        public void RecupererTacheEnCoursTest()
+        {
+            TacheManageur target = (TacheManageur)ctx.GetObject("TacheManageur");
+            string pathToFile = @"C:\temp\taches.xml";
+            File.WriteAllText(pathToFile, "<Taches><Tache id=\"5\" nom=\"Ranger\"/><Tache id=\"6\" nom=\"Livrer\"/></Taches>");
+            List<Tache> actual;
+            actual = target.RecupererTacheEnCours();
+            File.Delete(pathToFile);
+            CollectionAssert.AreEqual(new[] { 5, 6 }, actual.ConvertAll(t => t.Id));
+            CollectionAssert.AreEqual(new[] { "Ranger", "Livrer" }, actual.ConvertAll(t => t.Nom));
+        }
+
+        /// <summary>
+        ///A test for RecupererTacheDepuisFichierXml: missing file, no Taches element, Tache without id
+        ///</summary>
+        [TestMethod()]
+        public void RecupererTacheDepuisFichierXmlErreursTest()
+        {
+            TacheManageur target = (TacheManageur)ctx.GetObject("TacheManageur");
+            string pathToFile = Path.GetTempFileName();
+            File.Delete(pathToFile);
+            Assert.ThrowsExactly<FileNotFoundException>(() => target.RecupererTacheDepuisFichierXml(pathToFile));
+            File.WriteAllText(pathToFile, "<Projet><Tache id=\"1\" nom=\"Lire\"/></Projet>");
+            Assert.ThrowsExactly<ArgumentNullException>(() => target.RecupererTacheDepuisFichierXml(pathToFile));
+            File.WriteAllText(pathToFile, "<Taches><Tache nom=\"Lire\"/></Taches>");
+            Assert.ThrowsExactly<ArgumentNullException>(() => target.RecupererTacheDepuisFichierXml(pathToFile));
+            File.Delete(pathToFile);
         }
 
         /// <summary>
