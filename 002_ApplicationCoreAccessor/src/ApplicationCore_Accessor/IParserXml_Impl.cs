@@ -39,11 +39,11 @@ namespace ApplicationCore
         [ShadowingAttribute("ParseXmlToTasks@1")]
         public virtual System.Collections.Generic.List<Tache> ParseXmlToTasks(System.Xml.Linq.XDocument document)
         {
-            System.Type[] ctorParams = new System.Type [1];
-            object[] ctorValues = new  object[1];
-            ctorParams[0] = typeof(System.Xml.Linq.XDocument);
-            ctorValues[0] = document;
-            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("ParseXmlToTasks", ctorParams, ctorValues)));
+            System.Type[] parameterTypes = new System.Type [1];
+            object[] parameterValues = new  object[1];
+            parameterTypes[0] = typeof(System.Xml.Linq.XDocument);
+            parameterValues[0] = document;
+            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("ParseXmlToTasks", parameterTypes, parameterValues)));
         }
     }
 }

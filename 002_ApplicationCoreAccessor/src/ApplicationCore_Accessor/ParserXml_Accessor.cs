@@ -38,31 +38,31 @@ namespace ApplicationCore
         [ShadowingAttribute("ParseXmlToTasks@1")]
         public System.Collections.Generic.List<Tache> ParseXmlToTasks(System.Xml.Linq.XDocument document)
         {
-            System.Type[] ctorParams = new System.Type [1];
-            object[] ctorValues = new  object[1];
-            ctorParams[0] = typeof(System.Xml.Linq.XDocument);
-            ctorValues[0] = document;
-            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("ParseXmlToTasks", ctorParams, ctorValues)));
+            System.Type[] parameterTypes = new System.Type [1];
+            object[] parameterValues = new  object[1];
+            parameterTypes[0] = typeof(System.Xml.Linq.XDocument);
+            parameterValues[0] = document;
+            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("ParseXmlToTasks", parameterTypes, parameterValues)));
         }
         
         [ShadowingAttribute("TransformXmlToTaskList@1")]
         public static System.Collections.Generic.List<Tache> TransformXmlToTaskList(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement> xmlList)
         {
-            System.Type[] ctorParams = new System.Type [1];
-            object[] ctorValues = new  object[1];
-            ctorParams[0] = typeof(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement>);
-            ctorValues[0] = xmlList;
-            return ((System.Collections.Generic.List<Tache>)(m_privateType.InvokeStatic("TransformXmlToTaskList", ctorParams, ctorValues)));
+            System.Type[] parameterTypes = new System.Type [1];
+            object[] parameterValues = new  object[1];
+            parameterTypes[0] = typeof(System.Collections.Generic.IEnumerable<System.Xml.Linq.XElement>);
+            parameterValues[0] = xmlList;
+            return ((System.Collections.Generic.List<Tache>)(m_privateType.InvokeStatic("TransformXmlToTaskList", parameterTypes, parameterValues)));
         }
         
         [ShadowingAttribute("TransformElementToTask@1")]
         public static Tache TransformElementToTask(System.Xml.Linq.XElement xElement)
         {
-            System.Type[] ctorParams = new System.Type [1];
-            object[] ctorValues = new  object[1];
-            ctorParams[0] = typeof(System.Xml.Linq.XElement);
-            ctorValues[0] = xElement;
-            return ((Tache)(m_privateType.InvokeStatic("TransformElementToTask", ctorParams, ctorValues)));
+            System.Type[] parameterTypes = new System.Type [1];
+            object[] parameterValues = new  object[1];
+            parameterTypes[0] = typeof(System.Xml.Linq.XElement);
+            parameterValues[0] = xElement;
+            return ((Tache)(m_privateType.InvokeStatic("TransformElementToTask", parameterTypes, parameterValues)));
         }
     }
 }

@@ -38,19 +38,19 @@ namespace ApplicationCore
         [ShadowingAttribute("RecupererTacheDepuisFichierXml@1")]
         public System.Collections.Generic.List<Tache> RecupererTacheDepuisFichierXml(string chemin)
         {
-            System.Type[] ctorParams = new System.Type [1];
-            object[] ctorValues = new  object[1];
-            ctorParams[0] = typeof(string);
-            ctorValues[0] = chemin;
-            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("RecupererTacheDepuisFichierXml", ctorParams, ctorValues)));
+            System.Type[] parameterTypes = new System.Type [1];
+            object[] parameterValues = new  object[1];
+            parameterTypes[0] = typeof(string);
+            parameterValues[0] = chemin;
+            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("RecupererTacheDepuisFichierXml", parameterTypes, parameterValues)));
         }
         
         [ShadowingAttribute("RecupererTacheEnCours@0")]
         public System.Collections.Generic.List<Tache> RecupererTacheEnCours()
         {
-            System.Type[] ctorParams = new System.Type [0];
-            object[] ctorValues = new  object[0];
-            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("RecupererTacheEnCours", ctorParams, ctorValues)));
+            System.Type[] parameterTypes = new System.Type [0];
+            object[] parameterValues = new  object[0];
+            return ((System.Collections.Generic.List<Tache>)(this.m_privateObject.Invoke("RecupererTacheEnCours", parameterTypes, parameterValues)));
         }
         
         [ShadowingAttribute("ParserXml")]
@@ -59,18 +59,18 @@ namespace ApplicationCore
             [ShadowingAttribute("get_ParserXml@0")]
             get
             {
-                System.Type[] ctorParams = new System.Type [0];
-                object[] ctorValues = new  object[0];
-                return ((IParserXml)(this.m_privateObject.Invoke("get_ParserXml", ctorParams, ctorValues)));
+                System.Type[] parameterTypes = new System.Type [0];
+                object[] parameterValues = new  object[0];
+                return ((IParserXml)(this.m_privateObject.Invoke("get_ParserXml", parameterTypes, parameterValues)));
             }
             [ShadowingAttribute("set_ParserXml@1")]
             set
             {
-                System.Type[] ctorParams = new System.Type [1];
-                object[] ctorValues = new  object[1];
-                ctorParams[0] = typeof(IParserXml);
-                ctorValues[0] = value;
-                this.m_privateObject.Invoke("set_ParserXml", ctorParams, ctorValues);
+                System.Type[] parameterTypes = new System.Type [1];
+                object[] parameterValues = new  object[1];
+                parameterTypes[0] = typeof(IParserXml);
+                parameterValues[0] = value;
+                this.m_privateObject.Invoke("set_ParserXml", parameterTypes, parameterValues);
             }
         }
     }

@@ -41,18 +41,18 @@ namespace ApplicationCore
             [ShadowingAttribute("get_Id@0")]
             get
             {
-                System.Type[] ctorParams = new System.Type [0];
-                object[] ctorValues = new  object[0];
-                return ((int)(this.m_privateObject.Invoke("get_Id", ctorParams, ctorValues)));
+                System.Type[] parameterTypes = new System.Type [0];
+                object[] parameterValues = new  object[0];
+                return ((int)(this.m_privateObject.Invoke("get_Id", parameterTypes, parameterValues)));
             }
             [ShadowingAttribute("set_Id@1")]
             set
             {
-                System.Type[] ctorParams = new System.Type [1];
-                object[] ctorValues = new  object[1];
-                ctorParams[0] = typeof(int);
-                ctorValues[0] = value;
-                this.m_privateObject.Invoke("set_Id", ctorParams, ctorValues);
+                System.Type[] parameterTypes = new System.Type [1];
+                object[] parameterValues = new  object[1];
+                parameterTypes[0] = typeof(int);
+                parameterValues[0] = value;
+                this.m_privateObject.Invoke("set_Id", parameterTypes, parameterValues);
             }
         }
         
@@ -62,18 +62,18 @@ namespace ApplicationCore
             [ShadowingAttribute("get_Nom@0")]
             get
             {
-                System.Type[] ctorParams = new System.Type [0];
-                object[] ctorValues = new  object[0];
-                return ((string)(this.m_privateObject.Invoke("get_Nom", ctorParams, ctorValues)));
+                System.Type[] parameterTypes = new System.Type [0];
+                object[] parameterValues = new  object[0];
+                return ((string)(this.m_privateObject.Invoke("get_Nom", parameterTypes, parameterValues)));
             }
             [ShadowingAttribute("set_Nom@1")]
             set
             {
-                System.Type[] ctorParams = new System.Type [1];
-                object[] ctorValues = new  object[1];
-                ctorParams[0] = typeof(string);
-                ctorValues[0] = value;
-                this.m_privateObject.Invoke("set_Nom", ctorParams, ctorValues);
+                System.Type[] parameterTypes = new System.Type [1];
+                object[] parameterValues = new  object[1];
+                parameterTypes[0] = typeof(string);
+                parameterValues[0] = value;
+                this.m_privateObject.Invoke("set_Nom", parameterTypes, parameterValues);
             }
         }
     }
